@@ -1,0 +1,146 @@
+using System;
+
+namespace Antropo_kalkulacka
+{
+    /// <summary>
+    /// Input checks; each returns an empty string when the data pass and a Czech message otherwise,
+    /// so callers can test for "".
+    /// </summary>
+    class chyby
+    {
+        //chyby při vstupu
+        public static string vstup(string na, string nb, string nc, string ra, string rb, string rc, string TV, string kg)
+        {
+            string nna = Convert.ToString(na);
+            string nnb = Convert.ToString(nb);
+            string nnc = Convert.ToString(nc);
+
+            string nra = Convert.ToString(ra);
+            string nrb = Convert.ToString(rb);
+            string nrc = Convert.ToString(rc);
+
+            string nTV = Convert.ToString(TV);
+            string nkg = Convert.ToString(kg);
+
+            // Any one empty field among the date, birth number, height and weight is enough to
+            // reject the whole input.
+            if (nna == "" || nnb == "" || nnc == "" || nra == "" || nrb == "" || nrc == "" || nTV == "" || nkg == "")
+            {
+                string chyby = "Nebyla zadaná zakladní vstupní data.";
+                return chyby;
+ 
+            }
+            else
+            {
+                string chyby = "";
+                return chyby;
+            }
+        }
+
+        //Nezadané jméno / příjmení
+        public static string JmPr(string jmeno, string prijmeni)
+        {
+            if (jmeno == "" || prijmeni == "")
+            {
+                string chyba_jmena = "Nebylo zadáno jméno a/nebo příjmení.";
+                return chyba_jmena;
+            }
+
+            else
+            {
+                string chyba_jmena = "";
+                return chyba_jmena;
+            }
+        }
+
+        //DenMes
+        public static string DenMes(string aa, string bb)
+        {
+            double na = Convert.ToDouble(aa);
+            double nb = Convert.ToDouble(bb);
+
+
+            // Only the ranges are checked, so dates such as 31 February still pass.
+            if (na >= 1 && na <= 31 && nb >= 1 && nb <= 12)
+            {
+                string chyba_denmes = "";
+                return chyba_denmes;
+            }
+
+            else
+            {
+                string chyba_denmes = "Bylo špatně zadáno datum měření.";
+                return chyba_denmes;
+            }
+        }
+
+        //Rodné číslo
+        public static string RodC(string pohlavi, string ra, string rb, string rc)
+        {
+            double nra = Convert.ToDouble(ra);
+            double nrb = Convert.ToDouble(rb);
+            double nrc = Convert.ToDouble(rc);
+
+            // The month range depends on sex: women must use 51 to 62, men 1 to 12, matching the
+            // +50 rule in vypocty.pohlavi.
+            if (pohlavi == "žena")
+            {
+
+
+                // A year of 00 is rejected, since the year part must be at least 1.
+                if (nra >= 1 && nra <= 99 && nrb >= 51 && nrb <= 62 && nrc >= 1 && nrc <= 31)
+                {
+                    string chyba_RC = "";
+                    return chyba_RC;
+                }
+                else
+                {
+                    string chyba_RC = "Bylo špatně zadané rodné číslo.";
+                    return chyba_RC;
+                }
+            }
+
+           else
+            {
+                if (nra >= 1 && nra <= 99 && nrb >= 1 && nrb <= 12 && nrc >= 1 && nrc <= 31)
+                {
+                    string chyba_RC = "";
+                    return chyba_RC;
+                }
+                else
+                {
+                    string chyba_RC = "Bylo špatně zadané rodné číslo.";
+                    return chyba_RC;
+                }
+            }
+        }
+
+        //Kontrola věku
+
+        public static string Vek(string vek, string mes)
+        {
+            double nvek = Convert.ToDouble(vek);
+            double nmes = Convert.ToDouble(mes);
+
+            // Months are turned into a fraction of a year, e.g. 54 years and 11 months gives
+            // 54.92, which still passes.
+            nmes = nmes/12;
+
+            // The norm tables cover ages 18 to just under 55; anything outside is refused before
+            // the database is queried.
+            if (nvek >= 18 && nvek + nmes <= 54.99)
+            {
+                string chyba_vek = "";
+                return chyba_vek;
+
+            }
+
+            else
+            {
+                string chyba_vek = "Věk pacienta je mimo věkovou hranici databáze.";
+                return chyba_vek;
+            }
+
+        }
+    }
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Data.OleDb;
+
+namespace Antropo_kalkulacka
+{
+    class vypocty
+    {
+        //výpočet pohlaví
+        public static string pohlavi(string rb)
+        {
+            double nrb = Convert.ToDouble(rb);
+
+            // Only the month part of the birth number is read; a value of 50 or more marks a
+            // woman, anything lower a man.
+            if (nrb >= 50)
+            {
+                string muz_zena = "žena";
+                return muz_zena;
+            }
+
+            else
+            {
+                string muz_zena = "muž";
+                return muz_zena;
+            }
+        }
+        //Výpočet věku
+        public static Tuple <string,string> Vek(string pohlavi, string na, string nb, string nc, string ra, string rb, string rc)
+        {
+            double Nna = Convert.ToDouble(na);
+            double Nnb = Convert.ToDouble(nb);
+            double Nnc = Convert.ToDouble(nc);
+
+            double Nra = Convert.ToDouble(ra);
+            double Nrb = Convert.ToDouble(rb);
+            double Nrc = Convert.ToDouble(rc);
+
+            // Two-digit birth years up to 15 are read as 20xx and the rest as 19xx, e.g. 12 gives
+            // 2012 and 85 gives 1985.
+            if (Nra <= 15)
+            {
+                Nra = Nra + 2000;
+            }
+            else
+            {
+                Nra = Nra + 1900;
+            }
+
+            if (pohlavi == "žena")
+            {
+                // A woman's birth month carries +50, so it is removed before comparing with the
+                // measurement month, e.g. 57 becomes 7.
+                Nrb = Nrb - 50;
+            }
+
+            double rok_pob = Nnc - Nra;
+            double rok_mes = Nnb - Nrb;
+            double rok_den = Nna - Nrc;
+
+            // A negative month difference means the birthday has not come yet this year: one year
+            // is dropped and the months wrap, e.g. -3 becomes 9.
+            if (rok_mes < 0)
+            {
+                rok_pob = rok_pob - 1;  //roky
+                rok_mes = 12 + rok_mes; // měsíce
+            }
+            else
+            {
+                // In the birthday month itself, a day not yet reached also drops a year; the month
+                // count stays 0.
+                if (rok_mes == 0 && rok_den < 0)
+                {
+                    rok_pob = rok_pob - 1;
+                }
+            }
+
+            string rok_pob_final = Convert.ToString(rok_pob);
+            string rok_mes_final = Convert.ToString(rok_mes);
+
+            return Tuple.Create(rok_pob_final, rok_mes_final);
+        }
+
+        public static double Vypocet_BMI(double tel_vyska, double hmotnost)
+        {
+            // Height arrives in centimetres and BMI needs metres, e.g. 180 cm gives 1.8 m and 81
+            // kg gives 25.0.
+            tel_vyska = tel_vyska / 100;
+
+            double BMI = ((hmotnost) / (tel_vyska * tel_vyska));
+
+            return BMI;
+        }
+    }
+}
