@@ -87,8 +87,8 @@ namespace Antropo_kalkulacka
             {
 
 
-                // A year of 00 is rejected, since the year part must be at least 1.
-                if (nra >= 1 && nra <= 99 && nrb >= 51 && nrb <= 62 && nrc >= 1 && nrc <= 31)
+                // The year part may be 00 to 99; 00 is the year 2000 in vypocty.Vek.
+                if (nra >= 0 && nra <= 99 && nrb >= 51 && nrb <= 62 && nrc >= 1 && nrc <= 31)
                 {
                     string chyba_RC = "";
                     return chyba_RC;
@@ -102,7 +102,7 @@ namespace Antropo_kalkulacka
 
            else
             {
-                if (nra >= 1 && nra <= 99 && nrb >= 1 && nrb <= 12 && nrc >= 1 && nrc <= 31)
+                if (nra >= 0 && nra <= 99 && nrb >= 1 && nrb <= 12 && nrc >= 1 && nrc <= 31)
                 {
                     string chyba_RC = "";
                     return chyba_RC;

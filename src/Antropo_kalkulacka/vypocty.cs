@@ -66,11 +66,12 @@ namespace Antropo_kalkulacka
             }
             else
             {
-                // In the birthday month itself, a day not yet reached also drops a year; the month
-                // count stays 0.
+                // In the birthday month itself, a day not yet reached also drops a year; the months
+                // wrap to 11.
                 if (rok_mes == 0 && rok_den < 0)
                 {
                     rok_pob = rok_pob - 1;
+                    rok_mes = 11;
                 }
             }
 
