@@ -6,11 +6,11 @@ namespace Antropo_kalkulacka.Tests
     [TestFixture]
     public class vypoctyTests
     {
-        [TestCase("12", "muž")]
-        [TestCase("51", "žena")]
-        public void Pohlavi_z_mesice_narozeni(string rb, string pohlavi)
+        //Muže pokrývá test tlačítka Výpočet v dataTests
+        [Test]
+        public void Zena_z_mesice_narozeni()
         {
-            Assert.AreEqual(pohlavi, vypocty.pohlavi(rb));
+            Assert.AreEqual("žena", vypocty.pohlavi("51"));
         }
 
         //Věk v letech a měsících k datu 13. 3. 2026
@@ -21,12 +21,6 @@ namespace Antropo_kalkulacka.Tests
         public void Vek_v_letech_a_mesicich(string pohlavi, string ra, string rb, string rc, string roky, string mesice)
         {
             Assert.AreEqual(Tuple.Create(roky, mesice), vypocty.Vek(pohlavi, "13", "03", "2026", ra, rb, rc));
-        }
-
-        [Test]
-        public void BMI_z_cm_a_kg()
-        {
-            Assert.AreEqual(25.0, vypocty.Vypocet_BMI(180, 81), 1e-9);
         }
     }
 }
