@@ -19,8 +19,8 @@ namespace Antropo_kalkulacka
             DB.Close();
         }
          /// <summary>
-         /// Open errors are caught only as OleDbException; any other exception type from Open is
-         /// not handled here.
+         /// Any error from Open is caught, also one that is not an OleDbException, e.g. when the
+         /// database provider is not registered.
          /// </summary>
          void ConToDB()
         {
@@ -29,7 +29,7 @@ namespace Antropo_kalkulacka
             {
                 DB.Open();
             }
-            catch (System.Data.OleDb.OleDbException e)
+            catch (Exception e)
             {
                 MessageBox.Show(e.Message.ToString(), "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -153,11 +153,23 @@ namespace Antropo_kalkulacka
                  }
 
                  double zTV = 0;
-                 double TVq = Convert.ToDouble(TV.Text);
-                 double HMq = Convert.ToDouble(kg.Text);
-                 double OBq = Convert.ToDouble(OB.Text);
-                 double OGq = Convert.ToDouble(OG.Text);
-                 double OPRq = Convert.ToDouble(OPR.Text);
+                 double TVq, HMq, OBq, OGq, OPRq;
+                 //desetinná čárka platí i tam, kde prostředí používá tečku
+                 System.Globalization.CultureInfo cz = new System.Globalization.CultureInfo("cs-CZ");
+                 try
+                 {
+                     TVq = Convert.ToDouble(TV.Text, cz);
+                     HMq = Convert.ToDouble(kg.Text, cz);
+                     OBq = Convert.ToDouble(OB.Text, cz);
+                     OGq = Convert.ToDouble(OG.Text, cz);
+                     OPRq = Convert.ToDouble(OPR.Text, cz);
+                 }
+                 catch (FormatException) //např. jen čárka nebo více čárek
+                 {
+                     error.Text = "Byla špatně zadána naměřená hodnota.";
+                     MessageBox.Show(error.Text, "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                     return; //abort
+                 }
                  string PH = Convert.ToString(pohlavi.Text);
                  // The sex text goes to the data lookups with 'ž' replaced by 'z', so the key
                  // passed on contains no háček.

@@ -61,6 +61,7 @@ namespace Antropo_kalkulacka
                 {
                     db = zaz_prum[0].ToString();
                 }
+                zaz_prum.Close();
                 norm_hod = Convert.ToDouble(db);
                 // Cleared so the standard deviation lookup below cannot reuse the mean.
                 db = null;
@@ -74,16 +75,22 @@ namespace Antropo_kalkulacka
                 {
                     db = zaz_sm[0].ToString();
                 }
+                zaz_sm.Close();
                     norm_sm = Convert.ToDouble(db);
                     db = null;
 
                 
                 }
-                catch (OleDbException chyba)
+                catch (Exception chyba)
             {
-                // A database error is only shown; the method still goes on with whatever values
-                // were read, which may be 0.
+                // A database error, also one from a provider that is not registered, is shown and
+                // the method returns 35505, so the form shows N/A.
                 MessageBox.Show(chyba.Message.ToString(), "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return 35505;
+            }
+            finally
+            {
+                spojeni.Close();
             }
 
             // Example: weight 80, mean 70, SD 5 gives 2.0; an SD of 0 gives infinity or NaN, not
@@ -130,6 +137,7 @@ namespace Antropo_kalkulacka
                 {
                     db = zaz_prum[0].ToString();
                 }
+                zaz_prum.Close();
                     norm_hod = Convert.ToDouble(db);
                     db = null;
                     string prikaz_sm = string.Format("Select SD_TV From {0} Where (((vek_min = ?) Or (vek_min < ?)) And ((vek_max = ?) Or (vek_max > ?)))", tabulka(pohlavi));
@@ -142,15 +150,21 @@ namespace Antropo_kalkulacka
                 {
                     db = zaz_sm[0].ToString();
                 }
+                zaz_sm.Close();
                     norm_sm = Convert.ToDouble(db);
                     db = null;
 
                 
                 }
-                catch (OleDbException chyba)
+                catch (Exception chyba)
             {
-                // After an error the calculation still runs with the values read so far.
+                // As in Vypocet_HM: the error is shown and 35505 is returned.
                 MessageBox.Show(chyba.Message.ToString(), "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return 35505;
+            }
+            finally
+            {
+                spojeni.Close();
             }
 
             // Example: 180 cm against a mean of 175 and SD 7 gives about 0.71.
@@ -196,6 +210,7 @@ namespace Antropo_kalkulacka
                 {
                     db = zaz_prum[0].ToString();
                 }
+                zaz_prum.Close();
                 norm_hod = Convert.ToDouble(db);
                 db = null;
                 string prikaz_sm = string.Format("Select SD_OB From {0} Where (((vek_min = ?) Or (vek_min < ?)) And ((vek_max = ?) Or (vek_max > ?)))", tabulka(pohlavi));
@@ -207,15 +222,21 @@ namespace Antropo_kalkulacka
                 {
                     db = zaz_sm[0].ToString();
                 }
+                zaz_sm.Close();
                 norm_sm = Convert.ToDouble(db);
                 db = null;
 
 
             }
-            catch (OleDbException chyba)
+            catch (Exception chyba)
             {
-                // The calculation still runs after a database error.
+                // As in Vypocet_HM: the error is shown and 35505 is returned.
                 MessageBox.Show(chyba.Message.ToString(), "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return 35505;
+            }
+            finally
+            {
+                spojeni.Close();
             }
 
             // An SD of 0 or a missing row gives infinity or NaN, not an exception.
@@ -258,6 +279,7 @@ namespace Antropo_kalkulacka
                 {
                     db = zaz_prum[0].ToString();
                 }
+                zaz_prum.Close();
                 norm_hod = Convert.ToDouble(db);
                 db = null;
                 string prikaz_sm = string.Format("Select SD_OG From {0} Where (((vek_min = ?) Or (vek_min < ?)) And ((vek_max = ?) Or (vek_max > ?)))", tabulka(pohlavi));
@@ -269,15 +291,21 @@ namespace Antropo_kalkulacka
                 {
                     db = zaz_sm[0].ToString();
                 }
+                zaz_sm.Close();
                 norm_sm = Convert.ToDouble(db);
                 db = null;
 
 
             }
-            catch (OleDbException chyba)
+            catch (Exception chyba)
             {
-                // The calculation still runs after a database error.
+                // As in Vypocet_HM: the error is shown and 35505 is returned.
                 MessageBox.Show(chyba.Message.ToString(), "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return 35505;
+            }
+            finally
+            {
+                spojeni.Close();
             }
 
             // Same formula: (value - mean) / SD.
@@ -321,6 +349,7 @@ namespace Antropo_kalkulacka
                 {
                     db = zaz_prum[0].ToString();
                 }
+                zaz_prum.Close();
                 norm_hod = Convert.ToDouble(db);
                 db = null;
                 string prikaz_sm = string.Format("Select SD_OP From {0} Where (((vek_min = ?) Or (vek_min < ?)) And ((vek_max = ?) Or (vek_max > ?)))", tabulka(pohlavi));
@@ -332,15 +361,21 @@ namespace Antropo_kalkulacka
                 {
                     db = zaz_sm[0].ToString();
                 }
+                zaz_sm.Close();
                 norm_sm = Convert.ToDouble(db);
                 db = null;
 
 
             }
-            catch (OleDbException chyba)
+            catch (Exception chyba)
             {
-                // The calculation still runs after a database error.
+                // As in Vypocet_HM: the error is shown and 35505 is returned.
                 MessageBox.Show(chyba.Message.ToString(), "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return 35505;
+            }
+            finally
+            {
+                spojeni.Close();
             }
 
             // Same formula: (value - mean) / SD.

@@ -35,9 +35,9 @@ namespace Antropo_kalkulacka
             double Nrb = Convert.ToDouble(rb);
             double Nrc = Convert.ToDouble(rc);
 
-            // Two-digit birth years up to 15 are read as 20xx and the rest as 19xx, e.g. 12 gives
-            // 2012 and 85 gives 1985.
-            if (Nra <= 15)
+            // Two-digit birth years up to the year of measurement are read as 20xx and the rest as
+            // 19xx, e.g. measured in 2026, 16 gives 2016 and 85 gives 1985.
+            if (Nra + 2000 <= Nnc)
             {
                 Nra = Nra + 2000;
             }
@@ -67,12 +67,19 @@ namespace Antropo_kalkulacka
             else
             {
                 // In the birthday month itself, a day not yet reached also drops a year; the months
-                // wrap to 11.
+                // wrap to 12 and the day below makes them 11.
                 if (rok_mes == 0 && rok_den < 0)
                 {
                     rok_pob = rok_pob - 1;
-                    rok_mes = 11;
+                    rok_mes = 12;
                 }
+            }
+
+            // A day of the month not yet reached takes one month off, e.g. from 15 March to
+            // 13 December is 8 months.
+            if (rok_den < 0)
+            {
+                rok_mes = rok_mes - 1;
             }
 
             string rok_pob_final = Convert.ToString(rok_pob);

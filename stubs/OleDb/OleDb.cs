@@ -10,6 +10,8 @@ namespace System.Data.OleDb
     public sealed class OleDbConnection
     {
         internal readonly SqliteConnection spojeni;
+        // Commands made on this connection; SQLite keeps the file open until they are disposed.
+        internal readonly Collections.Generic.List<SqliteCommand> prikazy = new Collections.Generic.List<SqliteCommand>();
 
         public OleDbConnection(string connectionString)
         {
@@ -44,8 +46,14 @@ namespace System.Data.OleDb
             }
         }
 
+        // Like OLE DB, closing the connection also releases the commands and readers on it.
         public void Close()
         {
+            foreach (SqliteCommand prikaz in prikazy)
+            {
+                prikaz.Dispose();
+            }
+            prikazy.Clear();
             spojeni.Close();
         }
     }
@@ -58,6 +66,7 @@ namespace System.Data.OleDb
         {
             Connection = connection;
             prikaz = new SqliteCommand(cmdText, connection.spojeni);
+            connection.prikazy.Add(prikaz);
             Parameters = new OleDbParameterCollection(prikaz);
         }
 
@@ -118,6 +127,11 @@ namespace System.Data.OleDb
             {
                 throw new OleDbException(e);
             }
+        }
+
+        public void Close()
+        {
+            zaznamy.Close();
         }
     }
 

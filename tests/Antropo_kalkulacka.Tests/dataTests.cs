@@ -18,7 +18,7 @@ namespace Antropo_kalkulacka.Tests
             Assert.AreEqual("muž", pohlavi);
             Assert.AreEqual("", chyby.RodC(pohlavi, "85", "03", "15"));
             Tuple<string, string> t = vypocty.Vek(pohlavi, "13", "12", "2026", "85", "03", "15");
-            Assert.AreEqual(Tuple.Create("41", "9"), t);
+            Assert.AreEqual(Tuple.Create("41", "8"), t); // 15. den ještě nenastal
             Assert.AreEqual("", chyby.Vek(t.Item1, t.Item2));
             Assert.AreEqual(24.86, vypocty.Vypocet_BMI(180.5, 81), 0.005);
 
@@ -30,6 +30,9 @@ namespace Antropo_kalkulacka.Tests
             Assert.AreEqual((90 - 92.0) / 9.5, data.Vypocet_OB(rok, PH, 90), 1e-9);
             Assert.AreEqual((100 - 99.0) / 6.3, data.Vypocet_OG(rok, PH, 100), 1e-9);
             Assert.AreEqual((31 - 32.0) / 2.9, data.Vypocet_OPR(rok, PH, 31), 1e-9);
+
+            // Po výpočtu nezůstane databáze otevřená.
+            Assert.AreEqual(0, Array.FindAll(System.IO.Directory.GetFileSystemEntries("/proc/self/fd"), f => (Mono.Unix.UnixPath.TryReadLink(f) ?? "").EndsWith("databaze.accdb")).Length);
         }
 
         //Žena: tabulka zena, okraje pásma 18 až 24 a 25 až 34 let patří každý do svého řádku
