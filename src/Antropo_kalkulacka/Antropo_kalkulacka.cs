@@ -31,7 +31,7 @@ namespace Antropo_kalkulacka
             }
             catch (Exception e)
             {
-                MessageBox.Show(e.Message.ToString(), "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(e.Message, "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -118,25 +118,13 @@ namespace Antropo_kalkulacka
                  }
                 
                  //ochrana proti vložení nestandardních desetinných tecek
-                 string tv = Convert.ToString(TV.Text);
-                 tv = tv.Replace('.', ',');
-                 TV.Text = tv;
-                 string hm = Convert.ToString(kg.Text);
-                 hm = hm.Replace('.', ',');
-                 kg.Text = hm;
+                 TV.Text = TV.Text.Replace('.', ',');
+                 kg.Text = kg.Text.Replace('.', ',');
 
                  //ochrana proti zadání nestandartních desetinných teček
-                 string ob = Convert.ToString(OB.Text);
-                 ob = ob.Replace('.', ',');
-                 OB.Text = ob;
-
-                 string og = Convert.ToString(OG.Text);
-                 og = og.Replace('.', ',');
-                 OG.Text = og;
-
-                 string opr = Convert.ToString(OPR.Text);
-                 opr = opr.Replace('.', ',');
-                 OPR.Text = opr;
+                 OB.Text = OB.Text.Replace('.', ',');
+                 OG.Text = OG.Text.Replace('.', ',');
+                 OPR.Text = OPR.Text.Replace('.', ',');
 
                  //inicializace kvůli Ob, og, opr prazdne hodnoty jsou povoleny
                  if (OB.Text == "") 
@@ -170,10 +158,9 @@ namespace Antropo_kalkulacka
                      MessageBox.Show(error.Text, "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                      return; //abort
                  }
-                 string PH = Convert.ToString(pohlavi.Text);
                  // The sex text goes to the data lookups with 'ž' replaced by 'z', so the key
                  // passed on contains no háček.
-                 PH = PH.Replace('ž', 'z'); //pro data
+                 string PH = pohlavi.Text.Replace('ž', 'z'); //pro data
 
 
                  //vypocet BMI

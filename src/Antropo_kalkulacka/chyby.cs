@@ -11,20 +11,9 @@ namespace Antropo_kalkulacka
         //chyby při vstupu
         public static string vstup(string na, string nb, string nc, string ra, string rb, string rc, string TV, string kg)
         {
-            string nna = Convert.ToString(na);
-            string nnb = Convert.ToString(nb);
-            string nnc = Convert.ToString(nc);
-
-            string nra = Convert.ToString(ra);
-            string nrb = Convert.ToString(rb);
-            string nrc = Convert.ToString(rc);
-
-            string nTV = Convert.ToString(TV);
-            string nkg = Convert.ToString(kg);
-
             // Any one empty field among the date, birth number, height and weight is enough to
             // reject the whole input.
-            if (nna == "" || nnb == "" || nnc == "" || nra == "" || nrb == "" || nrc == "" || nTV == "" || nkg == "")
+            if (na == "" || nb == "" || nc == "" || ra == "" || rb == "" || rc == "" || TV == "" || kg == "")
             {
                 string chyby = "Nebyla zadaná zakladní vstupní data.";
                 return chyby;

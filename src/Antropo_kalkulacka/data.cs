@@ -85,7 +85,7 @@ namespace Antropo_kalkulacka
             {
                 // A database error, also one from a provider that is not registered, is shown and
                 // the method returns 35505, so the form shows N/A.
-                MessageBox.Show(chyba.Message.ToString(), "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(chyba.Message, "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return 35505;
             }
             finally
@@ -159,7 +159,7 @@ namespace Antropo_kalkulacka
                 catch (Exception chyba)
             {
                 // As in Vypocet_HM: the error is shown and 35505 is returned.
-                MessageBox.Show(chyba.Message.ToString(), "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(chyba.Message, "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return 35505;
             }
             finally
@@ -231,7 +231,7 @@ namespace Antropo_kalkulacka
             catch (Exception chyba)
             {
                 // As in Vypocet_HM: the error is shown and 35505 is returned.
-                MessageBox.Show(chyba.Message.ToString(), "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(chyba.Message, "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return 35505;
             }
             finally
@@ -300,7 +300,7 @@ namespace Antropo_kalkulacka
             catch (Exception chyba)
             {
                 // As in Vypocet_HM: the error is shown and 35505 is returned.
-                MessageBox.Show(chyba.Message.ToString(), "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(chyba.Message, "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return 35505;
             }
             finally
@@ -370,7 +370,7 @@ namespace Antropo_kalkulacka
             catch (Exception chyba)
             {
                 // As in Vypocet_HM: the error is shown and 35505 is returned.
-                MessageBox.Show(chyba.Message.ToString(), "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(chyba.Message, "Chyba DB", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return 35505;
             }
             finally
