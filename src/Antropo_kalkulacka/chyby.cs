@@ -15,14 +15,12 @@ namespace Antropo_kalkulacka
             // reject the whole input.
             if (na == "" || nb == "" || nc == "" || ra == "" || rb == "" || rc == "" || TV == "" || kg == "")
             {
-                string chyby = "Nebyla zadaná zakladní vstupní data.";
-                return chyby;
+                return "Nebyla zadaná zakladní vstupní data.";
  
             }
             else
             {
-                string chyby = "";
-                return chyby;
+                return "";
             }
         }
 
@@ -31,14 +29,12 @@ namespace Antropo_kalkulacka
         {
             if (jmeno == "" || prijmeni == "")
             {
-                string chyba_jmena = "Nebylo zadáno jméno a/nebo příjmení.";
-                return chyba_jmena;
+                return "Nebylo zadáno jméno a/nebo příjmení.";
             }
 
             else
             {
-                string chyba_jmena = "";
-                return chyba_jmena;
+                return "";
             }
         }
 
@@ -52,14 +48,12 @@ namespace Antropo_kalkulacka
             // Only the ranges are checked, so dates such as 31 February still pass.
             if (na >= 1 && na <= 31 && nb >= 1 && nb <= 12)
             {
-                string chyba_denmes = "";
-                return chyba_denmes;
+                return "";
             }
 
             else
             {
-                string chyba_denmes = "Bylo špatně zadáno datum měření.";
-                return chyba_denmes;
+                return "Bylo špatně zadáno datum měření.";
             }
         }
 
@@ -79,13 +73,11 @@ namespace Antropo_kalkulacka
                 // The year part may be 00 to 99; 00 is the year 2000 in vypocty.Vek.
                 if (nra >= 0 && nra <= 99 && nrb >= 51 && nrb <= 62 && nrc >= 1 && nrc <= 31)
                 {
-                    string chyba_RC = "";
-                    return chyba_RC;
+                    return "";
                 }
                 else
                 {
-                    string chyba_RC = "Bylo špatně zadané rodné číslo.";
-                    return chyba_RC;
+                    return "Bylo špatně zadané rodné číslo.";
                 }
             }
 
@@ -93,13 +85,11 @@ namespace Antropo_kalkulacka
             {
                 if (nra >= 0 && nra <= 99 && nrb >= 1 && nrb <= 12 && nrc >= 1 && nrc <= 31)
                 {
-                    string chyba_RC = "";
-                    return chyba_RC;
+                    return "";
                 }
                 else
                 {
-                    string chyba_RC = "Bylo špatně zadané rodné číslo.";
-                    return chyba_RC;
+                    return "Bylo špatně zadané rodné číslo.";
                 }
             }
         }
@@ -119,15 +109,13 @@ namespace Antropo_kalkulacka
             // the database is queried.
             if (nvek >= 18 && nvek + nmes <= 54.99)
             {
-                string chyba_vek = "";
-                return chyba_vek;
+                return "";
 
             }
 
             else
             {
-                string chyba_vek = "Věk pacienta je mimo věkovou hranici databáze.";
-                return chyba_vek;
+                return "Věk pacienta je mimo věkovou hranici databáze.";
             }
 
         }

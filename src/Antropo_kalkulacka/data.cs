@@ -37,12 +37,11 @@ namespace Antropo_kalkulacka
 
 
             //Pomocné proměnné
-            double norm_hod, norm_sm, vypocet;
+            double norm_hod, norm_sm;
             string db = null;
 
             norm_hod = 0; //normovaná hodnota
             norm_sm = 0; //směrodatná odchylka
-            vypocet = 0; //výsledné hodnoty
 
             //Najde hodnoty a provede výpočet
             if(hmotnost != 0)
@@ -95,8 +94,7 @@ namespace Antropo_kalkulacka
 
             // Example: weight 80, mean 70, SD 5 gives 2.0; an SD of 0 gives infinity or NaN, not
             // an exception.
-            vypocet = (hmotnost - norm_hod) / norm_sm;
-            return vypocet;
+            return (hmotnost - norm_hod) / norm_sm;
 
             }
             else
@@ -112,12 +110,11 @@ namespace Antropo_kalkulacka
 
 
             //Pomocné proměnné
-            double norm_hod, norm_sm, vypocet;
+            double norm_hod, norm_sm;
             string db = null;
 
             norm_hod = 0; //normovaná hodnota
             norm_sm = 0; //směrodatná odchylka
-            vypocet = 0; //výsledné hodnoty
 
             //Najde hodnoty a provede výpočet
             if ( tel_vyska != 0)
@@ -168,8 +165,7 @@ namespace Antropo_kalkulacka
             }
 
             // Example: 180 cm against a mean of 175 and SD 7 gives about 0.71.
-            vypocet = (tel_vyska - norm_hod) / norm_sm;
-            return vypocet;
+            return (tel_vyska - norm_hod) / norm_sm;
 
             }
             else
@@ -185,12 +181,11 @@ namespace Antropo_kalkulacka
 
 
             //Pomocné proměnné
-            double norm_hod, norm_sm, vypocet;
+            double norm_hod, norm_sm;
             string db = null;
 
             norm_hod = 0; //normovaná hodnota
             norm_sm = 0; //směrodatná odchylka
-            vypocet = 0; //výsledné hodnoty
 
             //Najde hodnoty a provede výpočet
             if (ob_brich != 0)
@@ -240,8 +235,7 @@ namespace Antropo_kalkulacka
             }
 
             // An SD of 0 or a missing row gives infinity or NaN, not an exception.
-            vypocet = (ob_brich - norm_hod) / norm_sm;
-            return vypocet;
+            return (ob_brich - norm_hod) / norm_sm;
             }
             else
             return 35505;
@@ -255,12 +249,11 @@ namespace Antropo_kalkulacka
 
 
             //Pomocné proměnné
-            double norm_hod, norm_sm, vypocet;
+            double norm_hod, norm_sm;
             string db = null;
 
             norm_hod = 0; //normovaná hodnota
             norm_sm = 0; //směrodatná odchylka
-            vypocet = 0; //výsledné hodnoty
 
             //Najde hodnoty a provede výpočet
             if (ob_glu != 0)
@@ -309,8 +302,7 @@ namespace Antropo_kalkulacka
             }
 
             // Same formula: (value - mean) / SD.
-            vypocet = (ob_glu - norm_hod) / norm_sm;
-            return vypocet;
+            return (ob_glu - norm_hod) / norm_sm;
             }
             else
             return 35505;
@@ -324,12 +316,11 @@ namespace Antropo_kalkulacka
 
 
             //Pomocné proměnné
-            double norm_hod, norm_sm, vypocet;
+            double norm_hod, norm_sm;
             string db = null;
 
             norm_hod = 0; //normovaná hodnota
             norm_sm = 0; //směrodatná odchylka
-            vypocet = 0; //výsledné hodnoty
 
             //Najde hodnoty a provede výpočet
             if (ob_opr != 0)
@@ -379,8 +370,7 @@ namespace Antropo_kalkulacka
             }
 
             // Same formula: (value - mean) / SD.
-            vypocet = (ob_opr - norm_hod) / norm_sm;
-            return vypocet;
+            return (ob_opr - norm_hod) / norm_sm;
             }
             else
             return 35505;

@@ -14,14 +14,12 @@ namespace Antropo_kalkulacka
             // woman, anything lower a man.
             if (nrb >= 50)
             {
-                string muz_zena = "žena";
-                return muz_zena;
+                return "žena";
             }
 
             else
             {
-                string muz_zena = "muž";
-                return muz_zena;
+                return "muž";
             }
         }
         //Výpočet věku
@@ -82,10 +80,7 @@ namespace Antropo_kalkulacka
                 rok_mes = rok_mes - 1;
             }
 
-            string rok_pob_final = Convert.ToString(rok_pob);
-            string rok_mes_final = Convert.ToString(rok_mes);
-
-            return Tuple.Create(rok_pob_final, rok_mes_final);
+            return Tuple.Create(Convert.ToString(rok_pob), Convert.ToString(rok_mes));
         }
 
         public static double Vypocet_BMI(double tel_vyska, double hmotnost)
@@ -94,9 +89,7 @@ namespace Antropo_kalkulacka
             // kg gives 25.0.
             tel_vyska = tel_vyska / 100;
 
-            double BMI = ((hmotnost) / (tel_vyska * tel_vyska));
-
-            return BMI;
+            return hmotnost / (tel_vyska * tel_vyska);
         }
     }
 }
